@@ -14,7 +14,7 @@ for (int i = 0; i < 5; i++)
 }
 Controls controls = new Controls { spawnAreacollider = new Collider { bounds = new RectangleF(0, 400, 800, 200) }, ball = balls, audioSource = new AudioSource(), clipPlaceBall = new AudioClip { name = "placeBall" } };
 Despawn despawn = new Despawn { audioSource = controls.audioSource, clipDespawn = new AudioClip { name = "despawn" } };
-MonoBehaviour[] scripts = ballScripts.Concat(new MonoBehaviour[] { new Rotate { spinner1 = spinners[0], spinner2 = spinners[1], spinner3 = spinners[2] }, controls, despawn }).ToArray();
+MonoBehaviour[] scripts = [.. ballScripts, new Rotate { spinner1 = spinners[0], spinner2 = spinners[1], spinner3 = spinners[2] }, controls, despawn];
 foreach (string message in new[] { "Awake", "Start" })
 	foreach (MonoBehaviour script in scripts)
 		script.SendMessage(message);
