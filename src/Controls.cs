@@ -10,14 +10,14 @@ public class Controls : MonoBehaviour
 	
 	RaycastHit hit;
 	Ray ray;
-	int ballCache;
+	int ballCount;
 	
 	int activeBall;
 	
 	void Start() 
 	{
 		
-		ballCache = ball.Length;
+		ballCount = ball.Length;
 	
 	}
 	
@@ -44,7 +44,7 @@ public class Controls : MonoBehaviour
 				
 				// Wraps the pool index, so with 5 balls the sixth click reuses ball 0 wherever it
 				// rests.
-				if(activeBall > ballCache-1) 
+				if(activeBall > ballCount-1) 
 				{
 					
 					activeBall = 0;
